@@ -35,9 +35,9 @@ namespace DRAVEVIO.Robotics.SDK.Views
             base.Activate();
         }
 
-        public void InitNewContext(object o)
+        public void InitNewContext(object context)
         {
-            base.InitNewContext(o);
+            base.InitNewContext(context);
         }
     }
 }

@@ -9,5 +9,5 @@ public class SDKViewWrapper(string file, string type)
     public void Uninstall() => view.Uninstall();
     public void Activate() => view.Activate();
     public void Deactivate() => view.Deactivate();
-    public void InitNewContext(object o) => view.InitNewContext(o);
+    public void InitNewContext(object context) => view.InitNewContext(context);
 }
